@@ -22,7 +22,7 @@ namespace Wpf.Controls
       NewNode = false;
     }
 
-    private void Button_Click(object sender, RoutedEventArgs e)
+    private void NewPage_Click(object sender, RoutedEventArgs e)
     {
       NewPage = true;
       NewNode = false;
@@ -32,7 +32,7 @@ namespace Wpf.Controls
       Close();
     }
 
-    private void Button_Click_1(object sender, RoutedEventArgs e)
+    private void NewNode_Click(object sender, RoutedEventArgs e)
     {
       NewPage = false;
       NewNode = true;
